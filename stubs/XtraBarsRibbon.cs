@@ -148,7 +148,7 @@ namespace DevExpress.XtraBars.Ribbon
             this.Rebuild();
         }
 
-        public void ShowApplicationMenu()
+        internal void ShowApplicationMenu()
         {
             this.applicationButton.ShowDropDown();
         }
