@@ -101,6 +101,7 @@ namespace DevExpress.XtraBars
             }
 
             view.Click += (sender, e) => this.OnViewClick();
+            view.Disposed += (sender, e) => this.Views.Remove(view);
             this.Views.Add(view);
             return view;
         }

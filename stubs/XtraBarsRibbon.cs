@@ -162,8 +162,9 @@ namespace DevExpress.XtraBars.Ribbon
         /// <summary>Lays the strips out again from the pages, links and settings.</summary>
         internal void Rebuild()
         {
-            this.headerStrip.Items.Clear();
-            this.pageStrip.Items.Clear();
+            // Disposing the old items lets their bar items drop them.
+            DisposeItems(this.headerStrip);
+            DisposeItems(this.pageStrip);
             this.applicationButton = new ToolStripDropDownButton(this.ApplicationButtonText) { ShowDropDownArrow = false };
             this.headerStrip.Items.Add(this.applicationButton);
             if (this.ApplicationButtonDropDownControl != null)
@@ -179,7 +180,11 @@ namespace DevExpress.XtraBars.Ribbon
                 this.selectedPage = null;
                 foreach (RibbonPage page in this.Pages)
                 {
-                    this.selectedPage = this.selectedPage ?? (page.Visible ? page : null);
+                    if (page.Visible)
+                    {
+                        this.selectedPage = page;
+                        break;
+                    }
                 }
             }
 
@@ -224,6 +229,21 @@ namespace DevExpress.XtraBars.Ribbon
             }
 
             this.Height = this.headerStrip.PreferredSize.Height + (this.pageStrip.Visible ? this.pageStrip.PreferredSize.Height : 0);
+        }
+
+        private static void DisposeItems(ToolStrip strip)
+        {
+            while (strip.Items.Count > 0)
+            {
+                ToolStripDropDownItem dropDownItem = strip.Items[0] as ToolStripDropDownItem;
+                if (dropDownItem != null)
+                {
+                    // Mono does not dispose a drop-down's items with it.
+                    DisposeItems(dropDownItem.DropDown);
+                }
+
+                strip.Items[0].Dispose();
+            }
         }
     }
 
