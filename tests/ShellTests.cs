@@ -1,6 +1,8 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
@@ -85,6 +87,33 @@ namespace PELSANIA.RALSAVEL.OMS.Presentation.Tests
             Assert.Equal("Serwery baz danych", StatusText(form));
             Assert.Equal("Serwery baz danych", ViewCaption(Field<MainControl>(form, "mainControl")));
             form.Close();
+
+            // With the pool's threads busy, the splash is made only after the form is shown, and is still closed.
+            int maxWorkers, maxIo, freeWorkers, freeIo;
+            ThreadPool.GetMaxThreads(out maxWorkers, out maxIo);
+            ManualResetEvent release = new ManualResetEvent(false);
+            Assert.True(ThreadPool.SetMaxThreads(Environment.ProcessorCount, maxIo));
+            try
+            {
+                for (int i = 0; i < 16; i++)
+                {
+                    ThreadPool.QueueUserWorkItem(state => release.WaitOne());
+                }
+
+                PumpUntil(() => { ThreadPool.GetAvailableThreads(out freeWorkers, out freeIo); return freeWorkers <= 0; });
+                form = new MZBViewsFactory().CreateMainForm();
+                new Thread(() => { Thread.Sleep(500); release.Set(); }).Start();
+                form.Show();
+                PumpUntil(() => StatusText(form) != "");
+                Thread.Sleep(1000);
+                Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is AppLoadingSplashScreen && !f.IsDisposed);
+                form.Close();
+            }
+            finally
+            {
+                release.Set();
+                ThreadPool.SetMaxThreads(maxWorkers, maxIo);
+            }
         }
 
         [Fact]

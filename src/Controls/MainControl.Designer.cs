@@ -248,7 +248,10 @@ namespace PELSANIA.RALSAVEL.OMS.Presentation.Controls {
 
         public bool UseLargeNavBarIconsBar {
             get { return configurationNavBarGroup.GroupStyle == DevExpress.XtraNavBar.NavBarGroupStyle.LargeIconsText; }
-            set { configurationNavBarGroup.GroupStyle = value ? DevExpress.XtraNavBar.NavBarGroupStyle.LargeIconsText : DevExpress.XtraNavBar.NavBarGroupStyle.Default; }
+            set {
+                configurationNavBarGroup.GroupStyle = value ? DevExpress.XtraNavBar.NavBarGroupStyle.LargeIconsText : DevExpress.XtraNavBar.NavBarGroupStyle.Default;
+                customerPortalNavBarGroup.GroupStyle = configurationNavBarGroup.GroupStyle;
+            }
         }
 
         private DevExpress.XtraNavBar.NavBarControl navBarControl;

@@ -78,10 +78,13 @@ namespace PELSANIA.RALSAVEL.OMS.Presentation.Forms
 
         private void DestroySplash()
         {
+            // The pool thread may store the splash only after the form is shown: wait for it, or
+            // that splash would never be closed.
+            System.Threading.SpinWait.SpinUntil(() => System.Threading.Volatile.Read(ref this.splashScreen) != null);
             if (this.splashScreen != null)
             {
                 this.splashScreen.DestroySplash();
-                // Cleared so a repeat call is a no-op.
+                // Cleared once closed; only the first Shown calls this.
                 this.splashScreen = null;
             }
         }
